@@ -7,5 +7,6 @@ check() {
   if [ "$got" = "$3" ]; then pass=$((pass+1)); else fail=$((fail+1)); echo "FAIL $1: $got"; fi
 }
 check getAnaesPatList 2026-12-14 'P1 P2 P3'
+check getPatListByDeptCode 2026-12-15 P1
 echo "$pass passed, $fail failed"
 [ $fail = 0 ]

@@ -28,8 +28,10 @@ namespace ELBEREX.ANAESWS
 
         internal static System.Data.DataSet getPatListByDeptCode(string strDeptCode, DateTime dateTime, DateTime dateTime_3)
         {
-            // Any call throws, so callers get no patient list from this method.
-            throw new Exception("The method or operation is not implemented.");
+            string sqlText = "select * from operation_schedule where dept_stayed = $1 and scheduled_date_time between $2 and $3";
+
+            DataSet ds = DALUse.Query(sqlText, strDeptCode, dateTime, dateTime_3);
+            return ds;
         }
     }
 }
