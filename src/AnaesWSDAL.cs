@@ -26,7 +26,7 @@ namespace ELBEREX.ANAESWS
             return ds;
         }
 
-        internal static System.Data.DataSet getPatListByDeptCode(string strDeptCode, DateTime dateTime, DateTime dateTime_3)
+        internal static DataSet getPatListByDeptCode(string strDeptCode, DateTime dateTime, DateTime dateTime_3)
         {
             string sqlText = "select * from operation_schedule where dept_stayed = $1 and scheduled_date_time between $2 and $3";
 
