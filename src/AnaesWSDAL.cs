@@ -26,11 +26,11 @@ namespace ELBEREX.ANAESWS
             return ds;
         }
 
-        internal static DataSet getPatListByDeptCode(string strDeptCode, DateTime dateTime, DateTime dateTime_3)
+        internal static DataSet getPatListByDeptCode(string strDeptCode, DateTime dateStart, DateTime dateEnd)
         {
             string sqlText = "select * from operation_schedule where dept_stayed = $1 and scheduled_date_time between $2 and $3";
 
-            DataSet ds = DALUse.Query(sqlText, strDeptCode, dateTime, dateTime_3);
+            DataSet ds = DALUse.Query(sqlText, strDeptCode, dateStart, dateEnd);
             return ds;
         }
     }
